@@ -9,7 +9,7 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
 
         public enum RunningState
         {
-          Null = 0,
+          Idle = 0,
           Started = 1,
           Ended = 2
         }
