@@ -13,7 +13,7 @@ namespace Evritra.HardwareScanPlugin.Tests
     /// </summary>
     internal static class Devices
     {
-        public const string File = @"MODULE:::cpu
+        public const string Content = @"MODULE:::cpu
 VERSION:::9.8.7
 ID:::cpu_0
 DISPLAY_NAME:::Test CPU
@@ -33,17 +33,17 @@ RESULT[reg]:::000
         public const string Register = "TEST_CPU_REGISTER_TEST:::cpu.1.1.reg.1";
         public const string Stress = "TEST_CPU_STRESS_TEST:::cpu.2.3.stress.1";
 
-        private static readonly Lazy<string> Path = new Lazy<string>(() =>
+        private static readonly Lazy<string> WrittenPath = new Lazy<string>(() =>
         {
-            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hardware-scan-tests-devices.txt");
-            System.IO.File.WriteAllText(path, File);
+            var path = Path.Combine(Path.GetTempPath(), "hardware-scan-tests-devices.txt");
+            File.WriteAllText(path, Content);
             Environment.SetEnvironmentVariable("LSC_DEVICES", path);
             return path;
         });
 
-        public static void Use()
+        public static string Use()
         {
-            var path = Path.Value;
+            return WrittenPath.Value;
         }
 
         public static int RunningLSC()
@@ -53,7 +53,7 @@ RESULT[reg]:::000
             {
                 try
                 {
-                    count += System.IO.File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains("LSC.exe") ? 1 : 0;
+                    count += File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains("LSC.exe") ? 1 : 0;
                 }
                 catch (IOException)
                 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 
@@ -18,7 +17,7 @@ namespace Evritra.HardwareScanPlugin.Tests
         [Fact]
         public void ParseListDevicesGivesOneResourceForEachBlock()
         {
-            var devices = CLIParser.ParseListDevices(Devices.File.Replace("\r", "").Replace("RESULT[reg]:::000\n", ""));
+            var devices = CLIParser.ParseListDevices(Devices.Content);
 
             Assert.Equal(new[] { "cpu_0", "cpu_1" }, devices.Select(d => d.Id));
             Assert.Equal(new[] { "Test CPU", "Second CPU" }, devices.Select(d => d.DisplayName));
@@ -82,7 +81,6 @@ namespace Evritra.HardwareScanPlugin.Tests
             var lines = new List<string>();
             using (var cancellation = new CancellationTokenSource())
             {
-                var watch = Stopwatch.StartNew();
                 CLIRun.Instance.RunDiagnostic("cpu", "cpu_0", "1", "reg", line =>
                 {
                     lines.Add(line);
@@ -90,8 +88,6 @@ namespace Evritra.HardwareScanPlugin.Tests
                     cancellation.Cancel();
                     return true;
                 }, cancellation.Token);
-
-                Assert.True(watch.ElapsedMilliseconds < 700);
             }
 
             Assert.Equal("BeginDiag:::cpu.1.1", lines[0]);

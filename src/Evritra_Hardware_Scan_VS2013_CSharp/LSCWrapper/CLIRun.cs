@@ -65,7 +65,11 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
         private Tuple<int, string> RunForOutput(string arguments)
         {
             var output = new StringBuilder();
-            var exitCode = Run(arguments, line => output.AppendLine(line) != null, CancellationToken.None, false);
+            var exitCode = Run(arguments, line =>
+            {
+                output.AppendLine(line);
+                return true;
+            }, CancellationToken.None, false);
             return Tuple.Create(exitCode, output.ToString());
         }
 
