@@ -97,9 +97,37 @@ namespace Evritra.HardwareScanPlugin.Tests
 
                 Assert.True(watch.ElapsedMilliseconds < 1500);
                 Assert.True(answer.IsComplete);
-                Assert.True(ScanResponseOf(answer).PercentageComplete < 100);
+                var scan = ScanResponseOf(answer);
+                Assert.True(scan.PercentageComplete < 100);
+                Assert.Equal(new[] { "cpu_0", "cpu_1" }, scan.GroupResults.Select(g => g.Id));
+                Assert.All(scan.GroupResults.SelectMany(g => g.TestResults), t => Assert.Equal(TestResultType.Cancelled, t.Result));
+                Assert.Equal(3, scan.GroupResults.SelectMany(g => g.TestResults).Count());
                 Assert.Equal(0, Devices.RunningLSC());
                 Assert.False(Evritra.HardwareScanPlugin.LSCWrapper.CLIRun.Instance.IsDiagRunnig);
+            }
+        }
+
+        [Fact]
+        public void DoScanCancelledKeepsFinishedDevicesAndCancelsTheRest()
+        {
+            using (var cancel = new ManualResetEvent(false))
+            {
+                var answer = Send(CpuContract, ContractConstants.Get.CommandNameDoScan, Scan(Test(Devices.Register, "cpu_1"), Test(Devices.Register, "cpu_0"), Test(Devices.Stress, "cpu_0")), response => !response.Contains("cpu_0") || cancel.Set(), cancel);
+
+                var scan = ScanResponseOf(answer);
+                Assert.Equal(new[] { "cpu_1", "cpu_0" }, scan.GroupResults.Select(g => g.Id));
+                Assert.Equal(TestResultType.Fail, scan.GroupResults[0].TestResults.Single().Result);
+                Assert.Equal(Resources.Resources.GROUP_RESULT_FAIL, scan.GroupResults[0].ResultDescription);
+                Assert.Equal(new[] { TestResultType.Cancelled, TestResultType.Cancelled }, scan.GroupResults[1].TestResults.Select(t => t.Result).ToArray());
+            }
+
+            using (var cancelled = new ManualResetEvent(true))
+            {
+                var answer = Send(CpuContract, ContractConstants.Get.CommandNameDoScan, Scan(Test(Devices.Register, "cpu_0"), Test(Devices.Stress, "cpu_0")), null, cancelled);
+
+                var scan = ScanResponseOf(answer);
+                Assert.Equal("cpu_0", scan.GroupResults.Single().Id);
+                Assert.Equal(new[] { TestResultType.Cancelled, TestResultType.Cancelled }, scan.GroupResults.Single().TestResults.Select(t => t.Result).ToArray());
             }
         }
 

@@ -410,6 +410,7 @@ namespace Evritra.HardwareScanPlugin.Modules
                     }
                     currentLoop++;
                 }
+                lastScanResponse = CreateLastResponse(groupResultList, currentLoop);
             }
             catch (TaskCanceledException)
             {
@@ -418,10 +419,10 @@ namespace Evritra.HardwareScanPlugin.Modules
                     {
                         CurrentLoop = currentLoop,
                     };               
+                else
+                    lastScanResponse.GroupResults = groupResultList.Union(lastScanResponse.GroupResults).ToList();
                 AppendCancelledTests(orderedTests, ref lastScanResponse);
             }
-
-            lastScanResponse = CreateLastResponse(groupResultList, currentLoop);
 
             Logger.Log(Logger.LogSeverity.Info, "[end] Do-Scan for module: " + ModuleId + "; groupID: " + scanRequest.TestGroup);
 
@@ -890,6 +891,11 @@ namespace Evritra.HardwareScanPlugin.Modules
         /// </param>
         private static void AppendCancelledTests(IEnumerable<IGrouping<string, TestRequest>> orderedTests, ref ScanResponse scanResponse)
         {
+            if(scanResponse.GroupResults == null)
+            {
+                scanResponse.GroupResults = new List<GroupResult>();
+            }
+
             //Add groups that are not completeleted when you make te cancell
             foreach (var kv in orderedTests)
             {
@@ -901,11 +907,6 @@ namespace Evritra.HardwareScanPlugin.Modules
                         Id = kv.Key
                     });
                 }
-            }
-
-            if(scanResponse.GroupResults == null)
-            {
-                scanResponse.GroupResults = new List<GroupResult>();
             }
 
             //Adding cancelled methods to the groups
