@@ -11,7 +11,7 @@ namespace Evritra.HardwareScanPlugin
 {
     public class PluginEntry : IPlugin
     {
-        private readonly PluginEntryWrapper _plugrinWrapper;
+        private readonly PluginEntryWrapper _pluginWrapper;
         private readonly CommandMapper _commandMapper = new CommandMapper();
 
         public PluginEntry()
@@ -19,7 +19,7 @@ namespace Evritra.HardwareScanPlugin
             Logger.IsLoggingEnabled = true;
             Logger.Setup(Logger.LogSeverity.Trace, "Plugin.HardwareScanPlugin");
 
-            var susObjectsToScan = new List<IHardwareScanResponder>()
+            var objectsToScan = new List<IHardwareScanResponder>()
             {
                 new CPUModule(),
                 new FanModule(),
@@ -31,16 +31,16 @@ namespace Evritra.HardwareScanPlugin
                 new WirelessModule()
             };
 
-            foreach(var hardware in susObjectsToScan) 
+            foreach(var hardware in objectsToScan) 
             {
                 _commandMapper.RegisterRequestCommandHandler(hardware.ContractName, ContractConstants.Get.CommandNameGetItemsToScan, hardware.GetItemsToScan);
                 _commandMapper.RegisterRequestCommandHandler(hardware.ContractName, ContractConstants.Get.CommandNameGetPreScanInformation, hardware.GetPreScanInformation);
                 _commandMapper.RegisterRequestCommandHandler(hardware.ContractName, ContractConstants.Get.CommandNameDoScan, hardware.DoScan);
             }
 
-            _commandMapper.RegisterRequestCommandHandler(ContractConstants.Get.GeneralContractName, ContractConstants.Get.CommandNameGetStatus, susObjectsToScan[0].GetStatus);
+            _commandMapper.RegisterRequestCommandHandler(ContractConstants.Get.GeneralContractName, ContractConstants.Get.CommandNameGetStatus, objectsToScan[0].GetStatus);
 
-            _plugrinWrapper = new PluginEntryWrapper(_commandMapper);
+            _pluginWrapper = new PluginEntryWrapper(_commandMapper);
         }
 
         public string HandleEvent(string eventReaction)
@@ -53,7 +53,7 @@ namespace Evritra.HardwareScanPlugin
         {
             try
             {
-                return _plugrinWrapper.HandleAppRequest(contractRequestXml, responseFunction, cancelEvent);
+                return _pluginWrapper.HandleAppRequest(contractRequestXml, responseFunction, cancelEvent);
             }
             catch(Exception)
             {

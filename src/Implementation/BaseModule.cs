@@ -183,20 +183,20 @@ namespace Evritra.HardwareScanPlugin.Modules
             Localization.CurrentResourceManager = ResourceManager;
 
             var cli = CLIRun.Instance;
-            Tuple<int, string> queryResult = cli.RunListResources(category.Id), moduleVersioQueryResult = cli.RunGetModuleVersion(category.Id);
+            Tuple<int, string> queryResult = cli.RunListResources(category.Id), moduleVersionQueryResult = cli.RunGetModuleVersion(category.Id);
 
             if (queryResult.Item1 != 0)
             {
                 return Tuple.Create(queryResult.Item1, Serializer.Serialize(ResponseHelper.CreateFailureDataFromExitCode(queryResult.Item1)));
             }
-            else if (moduleVersioQueryResult.Item1 != 0)
+            else if (moduleVersionQueryResult.Item1 != 0)
             {
-                return Tuple.Create(moduleVersioQueryResult.Item1, Serializer.Serialize(ResponseHelper.CreateFailureDataFromExitCode(moduleVersioQueryResult.Item1)));
+                return Tuple.Create(moduleVersionQueryResult.Item1, Serializer.Serialize(ResponseHelper.CreateFailureDataFromExitCode(moduleVersionQueryResult.Item1)));
             }
             else
             {
                 List<LSCWrapper.Resources> resources = CLIParser.ParseListDevices(queryResult.Item2);
-                string moduleVersion = CLIParser.ParseGetModuleVersion(category.Id, moduleVersioQueryResult.Item2);
+                string moduleVersion = CLIParser.ParseGetModuleVersion(category.Id, moduleVersionQueryResult.Item2);
 
                 var groupData = resources.Select(
                     d =>
@@ -210,9 +210,9 @@ namespace Evritra.HardwareScanPlugin.Modules
                             Name = Localization.tr(kv.Key.Item1),
                             Index = Localization.tr(kv.Key.Item2),
                             Value = Localization.tr(kv.Value)
-                        }).ToList<InfoSummary>();
+                        }).ToList();
 
-                        var testInformationSummar = d.TestList.Select(t => new TestInformationSummary()
+                        var testInformationSummary = d.TestList.Select(t => new TestInformationSummary()
                         {
                             Id = t.OriginalValue,
                             Name = t.Name,
@@ -225,7 +225,7 @@ namespace Evritra.HardwareScanPlugin.Modules
                             Name = d.DisplayName,
                             Udi = d.Udi,
                             MetaInformation = relatedInformationSummary,
-                            Tests = testInformationSummar
+                            Tests = testInformationSummary
                         };
                     }).ToList();
 
@@ -302,10 +302,7 @@ namespace Evritra.HardwareScanPlugin.Modules
 
 
 
-           int messagesCount = scanResponse.Messages.Count ;
-
-
-            Logger.Log(Logger.LogSeverity.Info, "[end] Get-PreScanInformation " + ModuleId + " returned " + messagesCount + " messages");
+            Logger.Log(Logger.LogSeverity.Info, "[end] Get-PreScanInformation " + ModuleId + " returned " + scanResponse.Messages.Count + " messages");
             return scanResponse;
         }
 
@@ -375,16 +372,16 @@ namespace Evritra.HardwareScanPlugin.Modules
                         //if group id is not well structured this code has to handle the response message
                         if (!Regex.IsMatch(currentIGroup.ElementAt(0).GroupId, @"^[a-zA-Z0-9_-]+$"))
                         {
-                            List<TestResult> tmptestgroup = new List<TestResult>();
+                            List<TestResult> testResults = new List<TestResult>();
 
-                            foreach (TestRequest testgroup in currentIGroup)
+                            foreach (TestRequest testRequest in currentIGroup)
                             {
-                                tmptestgroup.Add(new TestResult()
+                                testResults.Add(new TestResult()
                                 {
                                     Result = TestResultType.NA,
                                     Description = Resources.TEST_RESULT_NA,
                                     ElappsedMilliseconds = 0,
-                                    Id = testgroup.Id,
+                                    Id = testRequest.Id,
                                     PercentageComplete = 100,
                                 });
                                 _testsExecuted++;
@@ -395,7 +392,7 @@ namespace Evritra.HardwareScanPlugin.Modules
                                 Id = currentIGroup.ElementAt(0).GroupId,
                                 ResultCode = Resources.TEST_RESULT_NA,
                                 ResultDescription = Resources.TEST_RESULT_NA,                           
-                                TestResults = tmptestgroup,
+                                TestResults = testResults,
                             };
                         }
                         else
@@ -450,8 +447,7 @@ namespace Evritra.HardwareScanPlugin.Modules
             Func<string, bool> intermediateResponseFunction,
             CancellationToken cancellationToken)
         {
-            var task = await this.GetAndReplyStatusInformationAsync(request);
-            return task;
+            return await this.GetAndReplyStatusInformationAsync(request);
          }
 
 
@@ -545,17 +541,17 @@ namespace Evritra.HardwareScanPlugin.Modules
 
         #endregion
 
-        private string groupResultAnalyzer(GroupResultDescription _sumGroupResultDescription)
+        private string groupResultAnalyzer(GroupResultDescription groupResultDescription)
         {
-            if (_sumGroupResultDescription.HasFlag(GroupResultDescription.Fail))
+            if (groupResultDescription.HasFlag(GroupResultDescription.Fail))
             {
                 return Resources.GROUP_RESULT_FAIL;
             }
-            else if (_sumGroupResultDescription.HasFlag(GroupResultDescription.NA) && !_sumGroupResultDescription.HasFlag(GroupResultDescription.Success))
+            else if (groupResultDescription.HasFlag(GroupResultDescription.NA) && !groupResultDescription.HasFlag(GroupResultDescription.Success))
             {
                 return Resources.TEST_RESULT_NA;
             }
-            else if (_sumGroupResultDescription.HasFlag(GroupResultDescription.Success))
+            else if (groupResultDescription.HasFlag(GroupResultDescription.Success))
             {
                 return Resources.GROUP_RESULT_SUCCESS;
             }
@@ -674,7 +670,7 @@ namespace Evritra.HardwareScanPlugin.Modules
                     timerPartial.Stop();
                 }
                 
-                HandleTimer(partialResponseFunction, testResult, watcher.ElapsedMilliseconds, ModuleId, _lastSentElappsedMilliseconds);
+                HandleTimer(partialResponseFunction, testResult, watcher.ElapsedMilliseconds, _lastSentElappsedMilliseconds);
             });
 
             Func<string, bool> getDiagStatus = (line) =>
@@ -713,7 +709,7 @@ namespace Evritra.HardwareScanPlugin.Modules
             _testsExecuted++;
 
 
-            if (runningDiagnosticSuite.AnyFailedTest!=null && runningDiagnosticSuite.AnyFailedTest.Equals("001"))
+            if (runningDiagnosticSuite.AnyFailedTest!=null && runningDiagnosticSuite.AnyFailedTest.Equals(DiagnosticSuite.Passed))
             {
                 groupResultDescription = GroupResultDescription.Success;
             }
@@ -781,7 +777,7 @@ namespace Evritra.HardwareScanPlugin.Modules
             return false;
         }
 
-        private void HandleTimer(Action<TestResult> partialResponseFunction, TestResult partial, long elapsedMilliseconds, string ModuleId, long lastSentElappsedMilliseconds)
+        private void HandleTimer(Action<TestResult> partialResponseFunction, TestResult partial, long elapsedMilliseconds, long lastSentElappsedMilliseconds)
         {
             if (elapsedMilliseconds - lastSentElappsedMilliseconds >= 50000)
             {                
@@ -960,7 +956,7 @@ namespace Evritra.HardwareScanPlugin.Modules
         /// </returns>
         private int calculateScanProgress()
         {
-            float finalResult = (100f * ((float)this._testsExecuted / ((float)this._testCount)));
+            float finalResult = (100f * ((float)this._testsExecuted / this._testCount));
             Logger.Log(Logger.LogSeverity.Info, string.Format("Do-Scan Percent Completed: {0} TestCount {1} executed {2}", finalResult, this._testCount, this._testsExecuted));
 
             return (int)finalResult;
@@ -1088,10 +1084,8 @@ namespace Evritra.HardwareScanPlugin.Modules
         private Task<BrokerResponseTask> GetAndReplyStatusInformationAsync(
             ContractRequest request)
         {
-            var cli = CLIRun.Instance;
-
             Logger.Log(Logger.LogSeverity.Info, "[Begin] Get-Status");
-            var isRunning = cli.IsDiagRunnig;
+            var isRunning = CLIRun.Instance.IsDiagRunnig;
             var replyMessage = new BrokerResponseTask()
             {
                 IsComplete = true,
@@ -1166,8 +1160,7 @@ namespace Evritra.HardwareScanPlugin.Modules
                         ContractVersion = this.ContractVersion
                     };
 
-                    var cli = CLIRun.Instance;
-                    if (cli.IsDiagRunnig)
+                    if (CLIRun.Instance.IsDiagRunnig)
                     {
                         contractResponse.FailureData = ResponseHelper.CreateFailureDataFromExitCode(4);
                     }

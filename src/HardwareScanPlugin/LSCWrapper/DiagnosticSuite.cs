@@ -4,7 +4,7 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
 {
     public class DiagnosticSuite
     {
-        private const string Passed = "001";
+        public const string Passed = "001";
 
         public string ResultCode { get; set; }
         public string AnyFailedTest { get; set; }
