@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Serialization;
 
 using Evritra.HardwareScanPlugin.LSCWrapper;
 using Xunit;
@@ -32,10 +34,32 @@ namespace Evritra.HardwareScanPlugin.Tests
         }
 
         [Fact]
+        public void ResourcesReadFromXmlWriteInfoWithoutIndex()
+        {
+            var serializer = new XmlSerializer(typeof(LSCWrapper.Resources));
+            var resources = serializer.Deserialize(new StringReader("<Resources><Group id=\"cpu_0\" name=\"Test CPU\" /><Info name=\"CPU_CORES\" value=\"4\" /></Resources>"));
+            var written = new StringWriter();
+            serializer.Serialize(written, resources);
+
+            Assert.Contains("<info name=\"Cpu Cores\" value=\"4\" />", written.ToString());
+        }
+
+        [Fact]
         public void ParseGetModuleVersionPicksItsModule()
         {
             Assert.Equal("2.0", CLIParser.ParseGetModuleVersion("fan", "cpu:::1.0\nfan:::2.0\n"));
             Assert.Null(CLIParser.ParseGetModuleVersion("memory", "cpu:::1.0\nfan:::2.0\n"));
+        }
+
+        [Fact]
+        public void RunsLeaveNoHandleOpen()
+        {
+            CLIRun.Instance.RunListResources("cpu");
+            var open = Directory.GetFileSystemEntries("/proc/self/fd").Length;
+            CLIRun.Instance.RunListResources("cpu");
+            CLIRun.Instance.RunGetModuleVersion("cpu");
+
+            Assert.Equal(open, Directory.GetFileSystemEntries("/proc/self/fd").Length);
         }
 
         [Theory]

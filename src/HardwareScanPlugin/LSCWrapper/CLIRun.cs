@@ -58,6 +58,7 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
             lock (_lock)
             {
                 _abandoned.ForEach(Kill);
+                _abandoned.ForEach(Release);
                 _abandoned.Clear();
             }
         }
@@ -114,8 +115,18 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
                 lock (_lock)
                 {
                     _diagnostics.Remove(process);
+                    if (!_abandoned.Contains(process))
+                    {
+                        Release(process);
+                    }
                 }
             }
+        }
+
+        private static void Release(Process process)
+        {
+            process.StandardOutput.Dispose();
+            process.Dispose();
         }
 
         private static void Kill(Process process)

@@ -32,7 +32,7 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
 
             var ret = new Resources
             {
-                TestList = (from kv in dict where kv.Key.Item1.StartsWith("TEST_") select TestInformation.FromLSCOutputLineWithDetachedName(kv.Key.Item1.Replace("TEST_", ""), kv.Value)).ToList()
+                TestList = (from kv in dict where kv.Key.Item1.StartsWith("TEST_") select TestInformation.FromLSCOutputLineWithDetachedName(kv.Key.Item1.Replace("TEST_", ""), kv.Value)).Where(test => test != null).ToList()
             };
             if (dict.ContainsKey(Tuple.Create("ID", "")))
             {
@@ -75,7 +75,7 @@ namespace Evritra.HardwareScanPlugin.LSCWrapper
                             Udi = reader.GetAttribute("udi");
                             break;
                         case "Info":
-                            Properties.Add(Tuple.Create(reader.GetAttribute("name"), reader.GetAttribute("index")), reader.GetAttribute("value"));
+                            Properties.Add(Tuple.Create(reader.GetAttribute("name"), reader.GetAttribute("index") ?? ""), reader.GetAttribute("value"));
                             break;
                         case "TestInformation":
                             var subtree = reader.ReadSubtree();
