@@ -74,6 +74,7 @@ namespace Evritra.HardwareScanPlugin.Tests
             Assert.Equal(TestResultType.Fail, scan.GroupResults[1].TestResults.Single().Result);
             Assert.Equal(Resources.Resources.GROUP_RESULT_FAIL, scan.GroupResults[1].ResultDescription);
             Assert.Equal("21", scan.GroupResults[1].ResultCode);
+            Assert.Equal(100, ScanResponseOf(Send(CpuContract, ContractConstants.Get.CommandNameDoScan, Scan())).PercentageComplete);
         }
 
         [Fact]

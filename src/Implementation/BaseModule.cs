@@ -73,6 +73,7 @@ namespace Evritra.HardwareScanPlugin.Modules
         private long _lastSentElappsedMilliseconds;
         private int _lastSentPercentageCompleted;
         private bool _requestFromHandleTimer;
+        private readonly object _partialLock = new object();
 
 
 
@@ -493,7 +494,7 @@ namespace Evritra.HardwareScanPlugin.Modules
         /// </returns>
         private static bool IsPowerDisconnected()
         {
-            if (!SystemInformation.PowerStatus.BatteryChargeStatus.HasFlag(BatteryChargeStatus.Charging))
+            if (SystemInformation.PowerStatus.PowerLineStatus != PowerLineStatus.Online)
             {
                 return true;
             }
@@ -659,6 +660,7 @@ namespace Evritra.HardwareScanPlugin.Modules
 
 
                 _testsExecuted++;
+                timerPartial.Dispose();
                 groupResultDescription = GroupResultDescription.NA;
                 return Resources.TEST_RESULT_NA;
                 
@@ -670,7 +672,10 @@ namespace Evritra.HardwareScanPlugin.Modules
                     timerPartial.Stop();
                 }
                 
-                HandleTimer(partialResponseFunction, testResult, watcher.ElapsedMilliseconds, _lastSentElappsedMilliseconds);
+                lock (_partialLock)
+                {
+                    HandleTimer(partialResponseFunction, testResult, watcher.ElapsedMilliseconds, _lastSentElappsedMilliseconds);
+                }
             });
 
             Func<string, bool> getDiagStatus = (line) =>
@@ -705,7 +710,13 @@ namespace Evritra.HardwareScanPlugin.Modules
                 return true;
             };
 
-            runCLI.RunDiagnostic(ModuleId, testRequest.GroupId, testInfo.DiagnosticId, testInfo.ShortParameter, getDiagStatus, cancellationToken);
+            runCLI.RunDiagnostic(ModuleId, testRequest.GroupId, testInfo.DiagnosticId, testInfo.ShortParameter, line =>
+            {
+                lock (_partialLock)
+                {
+                    return getDiagStatus(line);
+                }
+            }, cancellationToken);
             _testsExecuted++;
 
 
@@ -783,7 +794,7 @@ namespace Evritra.HardwareScanPlugin.Modules
             {                
                 _requestFromHandleTimer = true;
 
-                _lastSentElappsedMilliseconds = partial.ElappsedMilliseconds;
+                _lastSentElappsedMilliseconds = elapsedMilliseconds;
                 _lastSentPercentageCompleted = partial.PercentageComplete;
                 partial.ElappsedMilliseconds = elapsedMilliseconds;
                 partialResponseFunction?.Invoke(partial);
@@ -956,7 +967,7 @@ namespace Evritra.HardwareScanPlugin.Modules
         /// </returns>
         private int calculateScanProgress()
         {
-            float finalResult = (100f * ((float)this._testsExecuted / this._testCount));
+            float finalResult = this._testCount == 0 ? 100f : (100f * ((float)this._testsExecuted / this._testCount));
             Logger.Log(Logger.LogSeverity.Info, string.Format("Do-Scan Percent Completed: {0} TestCount {1} executed {2}", finalResult, this._testCount, this._testsExecuted));
 
             return (int)finalResult;
